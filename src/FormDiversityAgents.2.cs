@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using DiversityWorkbench;
-using DiversityWorkbench.Export;
 
 namespace DiversityAgents
 {

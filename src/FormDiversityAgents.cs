@@ -1,10 +1,15 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
+using DiversityAgents.Datasets;
 using DiversityWorkbench;
+using DiversityWorkbench.UserControls;
+using Microsoft.Data.SqlClient;
+using Microsoft.Extensions.Configuration;
 
 namespace DiversityAgents
 {
@@ -776,6 +781,457 @@ namespace DiversityAgents
             this.tableLayoutPanelReferences.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100F));
             this.tableLayoutPanelReferences.ColumnStyles.Add(new ColumnStyle());
             this.tableLayoutPanelReferences.Controls.Add(this.labelReferenceDetails, 0, 1);
+            this.tableLayoutPanelReferences.Controls.Add(this.textBoxReferenceDetails, 1, 1);
+            this.tableLayoutPanelReferences.Dock = DockStyle.Fill;
+            this.tableLayoutPanelReferences.Name = "tableLayoutPanelReferences";
+            this.tableLayoutPanelReferences.RowCount = 2;
+            this.tableLayoutPanelReferences.RowStyles.Add(new RowStyle());
+            this.tableLayoutPanelReferences.RowStyles.Add(new RowStyle(SizeType.Percent, 100F));
+            this.tableLayoutPanelReferences.TabIndex = 1;
+            this.tableLayoutPanelReferences.Visible = false;
+            // 
+            // labelReferenceDetails
+            // 
+            this.labelReferenceDetails.AutoSize = true;
+            this.labelReferenceDetails.Dock = DockStyle.Top;
+            this.labelReferenceDetails.Margin = new Padding(4, 6, 0, 0);
+            this.labelReferenceDetails.Name = "labelReferenceDetails";
+            this.labelReferenceDetails.Text = "Details:";
+            // 
+            // textBoxReferenceDetails
+            // 
+            this.tableLayoutPanelReferences.SetColumnSpan(this.textBoxReferenceDetails, 2);
+            this.textBoxReferenceDetails.DataBindings.Add(new Binding("Text", this.agentReferenceBindingSource, "ReferenceDetails", true));
+            this.textBoxReferenceDetails.Dock = DockStyle.Fill;
+            this.textBoxReferenceDetails.Multiline = true;
+            this.textBoxReferenceDetails.Name = "textBoxReferenceDetails";
+            this.textBoxReferenceDetails.ScrollBars = ScrollBars.Vertical;
         }
+
+        #region Construction
+
+        private DiversityAgents.Datasets.DataSetAgentTableAdapters.AgentTableAdapter _AgentTableAdapter;
+        private SqlDataAdapter _SqlDataAdapterHierarchyOther;
+        private SqlDataAdapter _SqlDataAdapterDescriptor;
+        private SqlDataAdapter _SqlDataAdapterReference;
+        private UserControls.ContactInformation _ContactInformation;
+        private ContextMenuStrip _ContextMenuStripDescriptorTypes;
+
+        /// <summary>
+        /// The descriptor types at the index of their image in imageListDescriptor; "" is none.
+        /// </summary>
+        private static readonly string[] DescriptorTypes = { "", "keyword", "agent", "collection", "gazetteer", "project", "reference", "sampling plot", "term", "taxon" };
+
+        /// <summary>
+        /// The ID of the agent shown in the tabs, -1 before the first is shown.
+        /// </summary>
+        private int _AgentID = -1;
+
+        /// <summary>
+        /// Start without arguments: the database connection is read from the program's configuration.
+        /// </summary>
+        public FormDiversityAgents()
+        {
+            this.InitializeComponent();
+            IConfiguration configuration = (IConfiguration)DWBServices.DwbServiceProviderAccessor.Instance.GetService(typeof(IConfiguration));
+            DiversityWorkbench.Settings.ConnectionString = configuration.GetConnectionString("DiversityAgents");
+            this.initData(-1);
+        }
+
+        /// <summary>
+        /// Start with arguments: the database connection and the ID of the agent shown first.
+        /// </summary>
+        public FormDiversityAgents(string[] args)
+        {
+            this.InitializeComponent();
+            DiversityWorkbench.Settings.ConnectionString = args[0];
+            this.initData(int.Parse(args[1]));
+        }
+
+        private void initData(int AgentID)
+        {
+            this._AgentTableAdapter = new DiversityAgents.Datasets.DataSetAgentTableAdapters.AgentTableAdapter();
+            this._AgentTableAdapter.Connection = new SqlConnection(DiversityWorkbench.Settings.ConnectionString);
+            this._AgentTableAdapter.Fill(this.dataSetAgent.Agent);
+            DiversityWorkbench.Forms.FormFunctions.initSqlAdapter(ref this._SqlDataAdapterHierarchyOther, this.dataSetAgent.AgentHierarchyOther,
+                "SELECT AgentID, AgentParentID, ValidFrom, ValidUntil, Notes FROM AgentHierarchyOther", DiversityWorkbench.Settings.ConnectionString);
+            DiversityWorkbench.Forms.FormFunctions.initSqlAdapter(ref this._SqlDataAdapterDescriptor, this.dataSetAgent.AgentDescriptor,
+                "SELECT AgentID, DescriptorID, Descriptor, URL, DescriptorType FROM AgentDescriptor", DiversityWorkbench.Settings.ConnectionString);
+            DiversityWorkbench.Forms.FormFunctions.initSqlAdapter(ref this._SqlDataAdapterReference, this.dataSetAgent.AgentReference,
+                "SELECT AgentID, ReferenceTitle, ReferenceDetails FROM AgentReference", DiversityWorkbench.Settings.ConnectionString);
+            this.showAgent(AgentID);
+            this.listBoxAgents_SelectedIndexChanged(this, EventArgs.Empty);
+        }
+
+        #endregion
+
+        #region Agent
+
+        /// <summary>
+        /// Selects the agent in the list of agents, which shows it in the tabs.
+        /// </summary>
+        private void showAgent(int AgentID)
+        {
+            int position = this.agentBindingSource.Find("AgentID", AgentID);
+            if (position >= 0)
+                this.agentBindingSource.Position = position;
+        }
+
+        private void listBoxAgents_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            DataRowView agent = this.agentBindingSource.Current as DataRowView;
+            if (agent == null || (int)agent["AgentID"] == this._AgentID)
+                return;
+            this.saveChanges();
+            this._AgentID = (int)agent["AgentID"];
+            string filter = "AgentID = " + this._AgentID.ToString();
+            this.agentHierarchyOtherBindingSource.Filter = filter;
+            this.agentDescriptorBindingSource.Filter = filter;
+            this.agentReferenceBindingSource.Filter = filter;
+            this.fillHierarchyOther();
+            this.fillTree(this.treeViewHierarchyAll, "AgentParentID");
+            this.fillTree(this.treeViewSynonymy, "SynonymToAgentID");
+            this.fillDescriptors();
+            this.listBoxReferences_SelectedIndexChanged(this, EventArgs.Empty);
+            this._ContactInformation?.Dispose();
+            this._ContactInformation = new UserControls.ContactInformation(this._AgentID, 0) { Dock = DockStyle.Fill };
+            this.tabPageContact.Controls.Add(this._ContactInformation);
+        }
+
+        /// <summary>
+        /// Writes the changes of the agents, their other hierarchies, descriptors and references to the database.
+        /// </summary>
+        private void saveChanges()
+        {
+            if (this._AgentID < 0)
+                return;
+            this.Validate();
+            this.agentHierarchyOtherBindingSource.EndEdit();
+            this.agentDescriptorBindingSource.EndEdit();
+            this.agentReferenceBindingSource.EndEdit();
+            this._AgentTableAdapter.Update(this.dataSetAgent.Agent);
+            this._SqlDataAdapterHierarchyOther.Update(this.dataSetAgent.AgentHierarchyOther);
+            this._SqlDataAdapterDescriptor.Update(this.dataSetAgent.AgentDescriptor);
+            this._SqlDataAdapterReference.Update(this.dataSetAgent.AgentReference);
+        }
+
+        private void FormDiversityAgents_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            this.saveChanges();
+        }
+
+        /// <summary>
+        /// The agent and the agents above it along the column (AgentParentID or SynonymToAgentID), the top last.
+        /// </summary>
+        private List<DataSetAgent.AgentRow> agentChain(int AgentID, string parentColumn)
+        {
+            List<DataSetAgent.AgentRow> chain = new List<DataSetAgent.AgentRow>();
+            DataSetAgent.AgentRow agent = this.dataSetAgent.Agent.FindByAgentID(AgentID);
+            while (agent != null && !chain.Contains(agent))
+            {
+                chain.Add(agent);
+                agent = agent.IsNull(parentColumn) ? null : this.dataSetAgent.Agent.FindByAgentID((int)agent[parentColumn]);
+            }
+            return chain;
+        }
+
+        /// <summary>
+        /// Fills the tree from the top of the shown agent's chain along the column down through all agents
+        /// below it, and selects the shown agent.
+        /// </summary>
+        private void fillTree(TreeView treeView, string parentColumn)
+        {
+            treeView.Nodes.Clear();
+            List<DataSetAgent.AgentRow> chain = this.agentChain(this._AgentID, parentColumn);
+            treeView.Nodes.Add(this.agentNode(chain[chain.Count - 1], parentColumn, new HashSet<int>()));
+            treeView.ExpandAll();
+            treeView.SelectedNode = treeView.Nodes.Find(this._AgentID.ToString(), true)[0];
+        }
+
+        private TreeNode agentNode(DataSetAgent.AgentRow agent, string parentColumn, HashSet<int> done)
+        {
+            TreeNode node = new TreeNode(agent.AgentName) { Name = agent.AgentID.ToString(), Tag = agent.AgentID };
+            done.Add(agent.AgentID);
+            foreach (DataSetAgent.AgentRow below in this.dataSetAgent.Agent.Select(parentColumn + " = " + agent.AgentID.ToString(), "AgentName"))
+            {
+                if (!done.Contains(below.AgentID))
+                    node.Nodes.Add(this.agentNode(below, parentColumn, done));
+            }
+            return node;
+        }
+
+        #endregion
+
+        #region Hierarchy
+
+        private void fillHierarchyOther()
+        {
+            this.listBoxHierarchyOther.Items.Clear();
+            this.treeViewHierarchyOther.Nodes.Clear();
+            foreach (DataRowView hierarchy in this.agentHierarchyOtherBindingSource.List)
+                this.listBoxHierarchyOther.Items.Add(this.dataSetAgent.Agent.FindByAgentID((int)hierarchy["AgentParentID"])?.AgentName ?? hierarchy["AgentParentID"].ToString());
+            if (this.listBoxHierarchyOther.Items.Count > 0)
+                this.listBoxHierarchyOther.SelectedIndex = this.listBoxHierarchyOther.Items.Count - 1;
+        }
+
+        private DataSetAgent.AgentHierarchyOtherRow currentHierarchyOther()
+        {
+            return (DataSetAgent.AgentHierarchyOtherRow)((DataRowView)this.agentHierarchyOtherBindingSource.Current).Row;
+        }
+
+        private void listBoxHierarchyOther_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (this.listBoxHierarchyOther.SelectedIndex < 0)
+                return;
+            this.agentHierarchyOtherBindingSource.Position = this.listBoxHierarchyOther.SelectedIndex;
+            this.treeViewHierarchyOther.Nodes.Clear();
+            TreeNodeCollection nodes = this.treeViewHierarchyOther.Nodes;
+            List<DataSetAgent.AgentRow> chain = this.agentChain(this.currentHierarchyOther().AgentParentID, "AgentParentID");
+            for (int i = chain.Count - 1; i >= 0; i--)
+                nodes = nodes.Add(chain[i].AgentID.ToString(), chain[i].AgentName).Nodes;
+            this.treeViewHierarchyOther.ExpandAll();
+        }
+
+        private void toolStripButtonHierarchyOtherAdd_Click(object sender, EventArgs e)
+        {
+            using (Forms.FormAgentRequest f = new Forms.FormAgentRequest(RequestType.SuperiorAgent, this.dataSetAgent.Agent))
+            {
+                if (f.ShowDialog(this) != DialogResult.OK)
+                    return;
+                DataSetAgent.AgentHierarchyOtherRow hierarchy = this.dataSetAgent.AgentHierarchyOther.NewAgentHierarchyOtherRow();
+                hierarchy.AgentID = this._AgentID;
+                hierarchy.AgentParentID = f.AgentID;
+                this.dataSetAgent.AgentHierarchyOther.Rows.Add(hierarchy);
+            }
+            this.fillHierarchyOther();
+        }
+
+        private void toolStripButtonHierarchyOtherDelete_Click(object sender, EventArgs e)
+        {
+            if (this.listBoxHierarchyOther.SelectedIndex < 0)
+                return;
+            this.agentHierarchyOtherBindingSource.RemoveCurrent();
+            this.fillHierarchyOther();
+        }
+
+        /// <summary>
+        /// The selected superior becomes the main one; the former main superior, if any, takes its place.
+        /// </summary>
+        private void toolStripButtonHierarchyOtherMakeMain_Click(object sender, EventArgs e)
+        {
+            if (this.listBoxHierarchyOther.SelectedIndex < 0)
+                return;
+            DataSetAgent.AgentHierarchyOtherRow hierarchy = this.currentHierarchyOther();
+            DataSetAgent.AgentRow agent = this.dataSetAgent.Agent.FindByAgentID(this._AgentID);
+            int superiorID = hierarchy.AgentParentID;
+            if (agent.IsAgentParentIDNull())
+                hierarchy.Delete();
+            else
+                hierarchy.AgentParentID = agent.AgentParentID;
+            agent.AgentParentID = superiorID;
+            this.fillHierarchyOther();
+            this.fillTree(this.treeViewHierarchyAll, "AgentParentID");
+        }
+
+        private void buttonHierarchyOtherSearch_Click(object sender, EventArgs e)
+        {
+            if (this.listBoxHierarchyOther.SelectedIndex >= 0)
+                this.showAgent(this.currentHierarchyOther().AgentParentID);
+        }
+
+        private void dateTimePickerHierarchyOtherValidFrom_CloseUp(object sender, EventArgs e)
+        {
+            if (this.listBoxHierarchyOther.SelectedIndex >= 0)
+                this.currentHierarchyOther().ValidFrom = this.dateTimePickerHierarchyOtherValidFrom.Value;
+        }
+
+        private void dateTimePickerHierarchyOtherValidUntil_CloseUp(object sender, EventArgs e)
+        {
+            if (this.listBoxHierarchyOther.SelectedIndex >= 0)
+                this.currentHierarchyOther().ValidUntil = this.dateTimePickerHierarchyOtherValidUntil.Value;
+        }
+
+        private void toolStripButtonHierarchyAllRefresh_Click(object sender, EventArgs e)
+        {
+            this.fillTree(this.treeViewHierarchyAll, "AgentParentID");
+        }
+
+        private void toolStripButtonHierarchyAllFind_Click(object sender, EventArgs e)
+        {
+            if (this.treeViewHierarchyAll.SelectedNode != null)
+                this.showAgent((int)this.treeViewHierarchyAll.SelectedNode.Tag);
+        }
+
+        #endregion
+
+        #region Synonymy
+
+        private void treeViewSynonymy_NodeMouseDoubleClick(object sender, TreeNodeMouseClickEventArgs e)
+        {
+            this.showAgent((int)e.Node.Tag);
+        }
+
+        private void toolStripButtonChangeToSynonym_Click(object sender, EventArgs e)
+        {
+            if (this.treeViewSynonymy.SelectedNode != null)
+                this.showAgent((int)this.treeViewSynonymy.SelectedNode.Tag);
+        }
+
+        #endregion
+
+        #region Descriptors
+
+        private void fillDescriptors()
+        {
+            this.treeViewDescriptor.Nodes.Clear();
+            foreach (DataRowView descriptor in this.agentDescriptorBindingSource.List)
+            {
+                int type = Math.Max(0, Array.IndexOf(DescriptorTypes, descriptor["DescriptorType"] as string ?? ""));
+                this.treeViewDescriptor.Nodes.Add(new TreeNode(descriptor["Descriptor"].ToString(), type, type) { Tag = descriptor["DescriptorID"] });
+            }
+            this.textBoxDescriptor.Visible = this.labelDescriptorURL.Visible = this.textBoxDescriptorURL.Visible = this.buttonDescriptorURL.Visible = false;
+            this.panelDescriptorModules.Visible = false;
+        }
+
+        /// <summary>
+        /// Shows the selected descriptor: its text, its URL and the control of the module of its type.
+        /// </summary>
+        private void treeViewDescriptor_AfterSelect(object sender, TreeViewEventArgs e)
+        {
+            this.agentDescriptorBindingSource.Position = this.agentDescriptorBindingSource.Find("DescriptorID", e.Node.Tag);
+            DataRowView descriptor = (DataRowView)this.agentDescriptorBindingSource.Current;
+            this.textBoxDescriptor.Visible = this.labelDescriptorURL.Visible = this.textBoxDescriptorURL.Visible = this.buttonDescriptorURL.Visible = true;
+            UserControlModuleRelatedEntry[] modules = { null, null, this.userControlModuleRelatedEntryDescriptorAgent, this.userControlModuleRelatedEntryDescriptorCollection,
+                this.userControlModuleRelatedEntryDescriptorGazetteer, this.userControlModuleRelatedEntryDescriptorProject, this.userControlModuleRelatedEntryDescriptorReference,
+                this.userControlModuleRelatedEntryDescriptorPlots, this.userControlModuleRelatedEntryDescriptorTerms, this.userControlModuleRelatedEntryDescriptorTaxa };
+            UserControlModuleRelatedEntry module = modules[e.Node.ImageIndex];
+            foreach (Control control in this.panelDescriptorModules.Controls)
+            {
+                control.Dock = DockStyle.Fill;
+                control.Visible = control == module;
+            }
+            this.panelDescriptorModules.Visible = module != null;
+            module?.showEntry(descriptor["Descriptor"].ToString(), descriptor["URL"].ToString());
+        }
+
+        private void selectDescriptor(object DescriptorID)
+        {
+            foreach (TreeNode node in this.treeViewDescriptor.Nodes)
+            {
+                if (node.Tag.Equals(DescriptorID))
+                    this.treeViewDescriptor.SelectedNode = node;
+            }
+        }
+
+        private void toolStripButtonDescriptorAdd_Click(object sender, EventArgs e)
+        {
+            using (DiversityWorkbench.Forms.FormGetString f = new DiversityWorkbench.Forms.FormGetString("New descriptor", "Please enter the descriptor", "", this.imageListDescriptor.Images[1]))
+            {
+                if (f.ShowDialog(this) != DialogResult.OK)
+                    return;
+                DataSetAgent.AgentDescriptorRow descriptor = this.dataSetAgent.AgentDescriptor.NewAgentDescriptorRow();
+                descriptor.AgentID = this._AgentID;
+                object maxID = this.dataSetAgent.AgentDescriptor.Compute("MAX(DescriptorID)", "AgentID = " + this._AgentID.ToString());
+                descriptor.DescriptorID = maxID is int max ? max + 1 : 1;
+                descriptor.Descriptor = f.String;
+                this.dataSetAgent.AgentDescriptor.Rows.Add(descriptor);
+                this.fillDescriptors();
+                this.selectDescriptor(descriptor.DescriptorID);
+            }
+        }
+
+        private void toolStripButtonDescriptorDelete_Click(object sender, EventArgs e)
+        {
+            if (this.treeViewDescriptor.SelectedNode == null)
+                return;
+            this.agentDescriptorBindingSource.RemoveCurrent();
+            this.fillDescriptors();
+        }
+
+        /// <summary>
+        /// Offers the descriptor types; the one chosen becomes the type of the selected descriptor.
+        /// </summary>
+        private void toolStripButtonDescriptorEditTypes_Click(object sender, EventArgs e)
+        {
+            if (this.treeViewDescriptor.SelectedNode == null)
+                return;
+            object DescriptorID = this.treeViewDescriptor.SelectedNode.Tag;
+            this._ContextMenuStripDescriptorTypes?.Dispose();
+            this._ContextMenuStripDescriptorTypes = new ContextMenuStrip { ImageList = this.imageListDescriptor };
+            for (int i = 0; i < DescriptorTypes.Length; i++)
+            {
+                string type = DescriptorTypes[i];
+                ToolStripItem item = this._ContextMenuStripDescriptorTypes.Items.Add(type.Length > 0 ? type : "none");
+                item.ImageIndex = i;
+                item.Click += (s, a) =>
+                {
+                    ((DataRowView)this.agentDescriptorBindingSource.Current).Row["DescriptorType"] = type.Length > 0 ? (object)type : DBNull.Value;
+                    this.fillDescriptors();
+                    this.selectDescriptor(DescriptorID);
+                };
+            }
+            this._ContextMenuStripDescriptorTypes.Show(this.toolStripDescriptor, this.toolStripDescriptor.Width, 0);
+        }
+
+        private void buttonDescriptorURL_Click(object sender, EventArgs e)
+        {
+            DataRowView descriptor = (DataRowView)this.agentDescriptorBindingSource.Current;
+            using (DiversityWorkbench.Forms.FormGetString f = new DiversityWorkbench.Forms.FormGetString("URL", "Please enter the URL of the descriptor", descriptor["URL"].ToString(), null))
+            {
+                if (f.ShowDialog(this) != DialogResult.OK)
+                    return;
+                descriptor.Row["URL"] = f.String;
+                this.fillDescriptors();
+                this.selectDescriptor(descriptor["DescriptorID"]);
+            }
+        }
+
+        #endregion
+
+        #region References
+
+        private void listBoxReferences_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            this.tableLayoutPanelReferences.Visible = this.listBoxReferences.SelectedIndex >= 0;
+        }
+
+        private void toolStripButtonReferenceNew_Click(object sender, EventArgs e)
+        {
+            using (DiversityWorkbench.Forms.FormGetString f = new DiversityWorkbench.Forms.FormGetString("New reference", "Please enter the title of the reference", "", null))
+            {
+                if (f.ShowDialog(this) != DialogResult.OK)
+                    return;
+                DataSetAgent.AgentReferenceRow reference = this.dataSetAgent.AgentReference.NewAgentReferenceRow();
+                reference.AgentID = this._AgentID;
+                reference.ReferenceTitle = f.String;
+                this.dataSetAgent.AgentReference.Rows.Add(reference);
+                this.agentReferenceBindingSource.Position = this.agentReferenceBindingSource.Find("ReferenceTitle", f.String);
+            }
+        }
+
+        private void toolStripButtonReferencesDelete_Click(object sender, EventArgs e)
+        {
+            if (this.listBoxReferences.SelectedIndex >= 0)
+                this.agentReferenceBindingSource.RemoveCurrent();
+            this.listBoxReferences_SelectedIndexChanged(this, EventArgs.Empty);
+        }
+
+        #endregion
+
+        #region Administration
+
+        private void externalDatabasesToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            using (Forms.FormExternalDatabase f = new Forms.FormExternalDatabase())
+                f.ShowDialog(this);
+        }
+
+        private void customizeToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            using (Forms.FormCustomize f = new Forms.FormCustomize())
+                f.ShowDialog(this);
+        }
+
+        #endregion
     }
 }

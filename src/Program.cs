@@ -17,9 +17,7 @@ namespace DiversityAgents
             // To customize application configuration such as set high dpi settings or default font,
             // see https://aka.ms/applicationconfiguration.
             Application.EnableVisualStyles();
-            // These calls must come before any window is created.
-            Application.SetHighDpiMode(HighDpiMode.PerMonitorV2);
-            Application.SetDefaultFont(new System.Drawing.Font("Microsoft Sans Serif", 8f));
+            // This call must come before any window is created.
             Application.SetCompatibleTextRenderingDefault(false);
 
 
