@@ -68,8 +68,8 @@ namespace DiversityAgents.Forms
                 // into the table before Update; otherwise the last typed change would not be
                 // saved.
                 DataRowView current = (DataRowView)this.agentExternalDatabaseBindingSource.Current;
-                current.BeginEdit();
-                current.EndEdit();
+                current?.BeginEdit();
+                current?.EndEdit();
                 // Update writes every added, changed and deleted row through the adapter built in
                 // the constructor. Any failure here is swallowed and the dialog still closes.
                 this._SqlDAagentExternalDatabase.Update((DataTable)this.dataSetExternalDatasource.AgentExternalDatabase);
