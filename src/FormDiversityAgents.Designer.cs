@@ -114,6 +114,8 @@ namespace DiversityAgents
             this.splitContainerOtherHierarchy.Panel1.Controls.Add(this.tableLayoutPanelHierarchyOther);
             this.splitContainerOtherHierarchy.Panel2.Controls.Add(this.listBoxHierarchyOther);
             this.InitializeComponentPart2();
+            this.dateTimePickerHierarchyOtherValidFrom.DataBindings[0].NullValue = System.DateTime.Today;
+            this.dateTimePickerHierarchyOtherValidUntil.DataBindings[0].NullValue = System.DateTime.Today;
             // 
             // tabControlHierarchy
             // 
