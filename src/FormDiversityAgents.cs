@@ -972,6 +972,7 @@ namespace DiversityAgents
                 this.listBoxHierarchyOther.Items.Add(this.dataSetAgent.Agent.FindByAgentID((int)hierarchy["AgentParentID"])?.AgentName ?? hierarchy["AgentParentID"].ToString());
             if (this.listBoxHierarchyOther.Items.Count > 0)
                 this.listBoxHierarchyOther.SelectedIndex = this.listBoxHierarchyOther.Items.Count - 1;
+            this.tableLayoutPanelHierarchyOther.Visible = this.listBoxHierarchyOther.Items.Count > 0;
         }
 
         private DataSetAgent.AgentHierarchyOtherRow currentHierarchyOther()
