@@ -206,6 +206,7 @@ namespace DiversityAgents.Tests
                 Assert.True(Ui.Field<UserControlModuleRelatedEntry>(form, "userControlModuleRelatedEntryDescriptorTaxa").Visible);
                 Ui.AnswerString(null);
                 Ui.Field<Button>(form, "buttonDescriptorURL").PerformClick();
+                Assert.Equal("", Ui.Field<TextBox>(form, "textBoxDescriptorURL").Text);
                 Ui.AnswerString("https://example.org/boletus");
                 Ui.Field<Button>(form, "buttonDescriptorURL").PerformClick();
                 Show(form, "University");
@@ -225,7 +226,7 @@ namespace DiversityAgents.Tests
         }
 
         [Fact]
-        public void ReferencesAreAddedAndTheLastIsDeleted()
+        public void ReferencesShowTheirDetailsAndTheLastIsDeleted()
         {
             using (TestDatabase db = new TestDatabase())
             {
