@@ -943,6 +943,8 @@ namespace DiversityAgents
         {
             treeView.Nodes.Clear();
             List<DataSetAgent.AgentRow> chain = this.agentChain(this._AgentID, parentColumn);
+            if (chain.Count == 0)
+                return;
             treeView.Nodes.Add(this.agentNode(chain[chain.Count - 1], parentColumn, new HashSet<int>()));
             treeView.ExpandAll();
             treeView.SelectedNode = treeView.Nodes.Find(this._AgentID.ToString(), true)[0];
