@@ -861,6 +861,8 @@ namespace DiversityAgents
                 "SELECT AgentID, ReferenceTitle, ReferenceDetails FROM AgentReference", DiversityWorkbench.Settings.ConnectionString);
             this.showAgent(AgentID);
             this.listBoxAgents_SelectedIndexChanged(this, EventArgs.Empty);
+            // Mono lays out the right-aligned item at the top until the strip is laid out again once it is shown
+            this.toolStripDescriptor.VisibleChanged += (sender, e) => this.toolStripDescriptor.PerformLayout();
         }
 
         #endregion
@@ -1186,6 +1188,7 @@ namespace DiversityAgents
                 descriptor.Row["URL"] = f.String;
                 this.fillDescriptors();
                 this.selectDescriptor(descriptor["DescriptorID"]);
+                this.textBoxDescriptorURL.DataBindings[0].ReadValue();
             }
         }
 

@@ -183,6 +183,7 @@ namespace DiversityAgents.Tests
             {
                 FormDiversityAgents form = db.OpenMainWindow(3);
                 ShowTab(form, "tabPageDescriptors");
+                Assert.True(Ui.Field<ToolStripItem>(form, "toolStripButtonDescriptorEditTypes").Bounds.Top > Ui.Field<ToolStripItem>(form, "toolStripButtonDescriptorDelete").Bounds.Bottom);
                 TreeView tree = Ui.Field<TreeView>(form, "treeViewDescriptor");
                 Assert.Equal(new[] { "mycology:1", "Bavaria:4" }, tree.Nodes.Cast<TreeNode>().Select(n => n.Text + ":" + n.ImageIndex));
 
@@ -209,6 +210,7 @@ namespace DiversityAgents.Tests
                 Assert.Equal("", Ui.Field<TextBox>(form, "textBoxDescriptorURL").Text);
                 Ui.AnswerString("https://example.org/boletus");
                 Ui.Field<Button>(form, "buttonDescriptorURL").PerformClick();
+                Assert.Equal("https://example.org/boletus", Ui.Field<TextBox>(form, "textBoxDescriptorURL").Text);
                 Show(form, "University");
                 Assert.Equal("3 Boletus https://example.org/boletus taxon",
                     db.Scalar("SELECT DescriptorID || ' ' || Descriptor || ' ' || URL || ' ' || DescriptorType FROM AgentDescriptor WHERE AgentID = 3 AND DescriptorID = 3"));
