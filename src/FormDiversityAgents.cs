@@ -1103,7 +1103,11 @@ namespace DiversityAgents
         /// </summary>
         private void treeViewDescriptor_AfterSelect(object sender, TreeViewEventArgs e)
         {
-            this.agentDescriptorBindingSource.Position = this.agentDescriptorBindingSource.Find("DescriptorID", e.Node.Tag);
+            int position = this.agentDescriptorBindingSource.Find("DescriptorID", e.Node.Tag);
+            // Mono selects a node of the former agent while the tree is cleared for the next one
+            if (position < 0)
+                return;
+            this.agentDescriptorBindingSource.Position = position;
             DataRowView descriptor = (DataRowView)this.agentDescriptorBindingSource.Current;
             this.textBoxDescriptor.Visible = this.labelDescriptorURL.Visible = this.textBoxDescriptorURL.Visible = this.buttonDescriptorURL.Visible = true;
             UserControlModuleRelatedEntry[] modules = { null, null, this.userControlModuleRelatedEntryDescriptorAgent, this.userControlModuleRelatedEntryDescriptorCollection,

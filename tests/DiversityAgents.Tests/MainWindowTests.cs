@@ -211,7 +211,9 @@ namespace DiversityAgents.Tests
                 Ui.AnswerString("https://example.org/boletus");
                 Ui.Field<Button>(form, "buttonDescriptorURL").PerformClick();
                 Assert.Equal("https://example.org/boletus", Ui.Field<TextBox>(form, "textBoxDescriptorURL").Text);
+                tree.SelectedNode = tree.Nodes[0];
                 Show(form, "University");
+                Assert.Empty(tree.Nodes);
                 Assert.Equal("3 Boletus https://example.org/boletus taxon",
                     db.Scalar("SELECT DescriptorID || ' ' || Descriptor || ' ' || URL || ' ' || DescriptorType FROM AgentDescriptor WHERE AgentID = 3 AND DescriptorID = 3"));
 
