@@ -116,6 +116,8 @@ namespace DiversityAgents
             this.InitializeComponentPart2();
             this.dateTimePickerHierarchyOtherValidFrom.DataBindings[0].NullValue = System.DateTime.Today;
             this.dateTimePickerHierarchyOtherValidUntil.DataBindings[0].NullValue = System.DateTime.Today;
+            this.dateTimePickerHierarchyOtherValidFrom.DataBindings[0].Parse += new System.Windows.Forms.ConvertEventHandler(this.dateTimePickerHierarchyOther_Parse);
+            this.dateTimePickerHierarchyOtherValidUntil.DataBindings[0].Parse += new System.Windows.Forms.ConvertEventHandler(this.dateTimePickerHierarchyOther_Parse);
             // 
             // tabControlHierarchy
             // 

@@ -887,8 +887,12 @@ namespace DiversityAgents
             this.saveChanges();
             this._AgentID = (int)agent["AgentID"];
             string filter = "AgentID = " + this._AgentID.ToString();
+            // Mono keeps a position past the end of a list the filter shortens, and the next EndEdit or Position change reads it
+            this.agentHierarchyOtherBindingSource.Position = 0;
             this.agentHierarchyOtherBindingSource.Filter = filter;
+            this.agentDescriptorBindingSource.Position = 0;
             this.agentDescriptorBindingSource.Filter = filter;
+            this.agentReferenceBindingSource.Position = 0;
             this.agentReferenceBindingSource.Filter = filter;
             this.fillHierarchyOther();
             this.fillTree(this.treeViewHierarchyAll, "AgentParentID");
@@ -1054,6 +1058,17 @@ namespace DiversityAgents
         {
             if (this.listBoxHierarchyOther.SelectedIndex >= 0)
                 this.currentHierarchyOther().ValidUntil = this.dateTimePickerHierarchyOtherValidUntil.Value;
+        }
+
+        /// <summary>
+        /// A picker shows today for an empty date and Mono writes what is shown back when the picker is validated:
+        /// an empty date that was not changed stays empty.
+        /// </summary>
+        private void dateTimePickerHierarchyOther_Parse(object sender, ConvertEventArgs e)
+        {
+            Binding binding = (Binding)sender;
+            if (e.Value.Equals(binding.NullValue) && this.currentHierarchyOther().IsNull(binding.BindingMemberInfo.BindingField))
+                e.Value = DBNull.Value;
         }
 
         private void toolStripButtonHierarchyAllRefresh_Click(object sender, EventArgs e)

@@ -74,6 +74,36 @@ namespace DiversityAgents.Tests
         }
 
         [Fact]
+        public void SwitchingFromTheLaterOfTwoItemsToAnAgentWithOneShowsItAndSavesTheEdit()
+        {
+            using (TestDatabase db = new TestDatabase())
+            {
+                db.Execute("INSERT INTO AgentHierarchyOther (AgentID, AgentParentID) VALUES (3, 7);" +
+                    "INSERT INTO AgentDescriptor VALUES (1, 1, 'herbarium', NULL, 'keyword');" +
+                    "INSERT INTO AgentReference VALUES (3, 'Lichens', 'vol. 3'), (1, 'Museum guide', 'p. 1');");
+                FormDiversityAgents form = db.OpenMainWindow(3);
+                ListBox others = Ui.Field<ListBox>(form, "listBoxHierarchyOther");
+                ListBox references = Ui.Field<ListBox>(form, "listBoxReferences");
+                TreeView descriptors = Ui.Field<TreeView>(form, "treeViewDescriptor");
+                Assert.Equal(1, others.SelectedIndex);
+                references.SelectedIndex = 1;
+                ShowTab(form, "tabPageDescriptors");
+                descriptors.SelectedNode = descriptors.Nodes[1];
+                Ui.Type(Ui.Field<TextBox>(form, "textBoxDescriptor"), "Upper Bavaria");
+
+                Show(form, "Institute of Botany");
+                Assert.Equal(new[] { "University" }, Names(others));
+                Assert.Equal(new[] { "Museum guide" }, Names(references));
+                Assert.Equal("p. 1", Ui.Field<TextBox>(form, "textBoxReferenceDetails").Text);
+                Assert.Equal(new[] { "herbarium" }, descriptors.Nodes.Cast<TreeNode>().Select(n => n.Text));
+                Show(form, "Smith, John");
+                Assert.Equal(new[] { "University", "Ministry" }, Names(others));
+                Assert.Equal("Upper Bavaria", db.Scalar("SELECT Descriptor FROM AgentDescriptor WHERE AgentID = 3 AND DescriptorID = 2"));
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void OtherHierarchiesAreListedAddedAndDeleted()
         {
             using (TestDatabase db = new TestDatabase())
@@ -107,6 +137,7 @@ namespace DiversityAgents.Tests
                 form.Close();
                 Assert.Equal(7L, db.Scalar("SELECT SUM(AgentParentID) FROM AgentHierarchyOther WHERE AgentID = 3"));
                 Assert.Equal(new DateTime(2021, 3, 1), db.Scalar("SELECT ValidFrom FROM AgentHierarchyOther WHERE AgentID = 3"));
+                Assert.Equal(DBNull.Value, db.Scalar("SELECT ValidUntil FROM AgentHierarchyOther WHERE AgentID = 3"));
             }
         }
 
