@@ -116,8 +116,9 @@ namespace DiversityAgents
             this.InitializeComponentPart2();
             this.dateTimePickerHierarchyOtherValidFrom.DataBindings[0].NullValue = System.DateTime.Today;
             this.dateTimePickerHierarchyOtherValidUntil.DataBindings[0].NullValue = System.DateTime.Today;
-            this.dateTimePickerHierarchyOtherValidFrom.DataBindings[0].Parse += new System.Windows.Forms.ConvertEventHandler(this.dateTimePickerHierarchyOther_Parse);
-            this.dateTimePickerHierarchyOtherValidUntil.DataBindings[0].Parse += new System.Windows.Forms.ConvertEventHandler(this.dateTimePickerHierarchyOther_Parse);
+            foreach (System.Windows.Forms.Control control in new System.Windows.Forms.Control[] { this.dateTimePickerHierarchyOtherValidFrom, this.dateTimePickerHierarchyOtherValidUntil,
+                this.textBoxHierarchyOtherNotes, this.textBoxDescriptor, this.textBoxDescriptorURL, this.textBoxReferenceDetails })
+                control.DataBindings[0].Parse += new System.Windows.Forms.ConvertEventHandler(FormDiversityAgents.emptyField_Parse);
             // 
             // tabControlHierarchy
             // 

@@ -1061,13 +1061,13 @@ namespace DiversityAgents
         }
 
         /// <summary>
-        /// A picker shows today for an empty date and Mono writes what is shown back when the picker is validated:
-        /// an empty date that was not changed stays empty.
+        /// A picker shows today for an empty date, a text box "" for an empty text, and Mono writes what is shown back
+        /// when the control is validated: an empty field that was not changed stays empty.
         /// </summary>
-        private void dateTimePickerHierarchyOther_Parse(object sender, ConvertEventArgs e)
+        internal static void emptyField_Parse(object sender, ConvertEventArgs e)
         {
             Binding binding = (Binding)sender;
-            if (e.Value.Equals(binding.NullValue) && this.currentHierarchyOther().IsNull(binding.BindingMemberInfo.BindingField))
+            if (e.Value.Equals(binding.NullValue ?? "") && ((DataRowView)binding.BindingManagerBase.Current).Row.IsNull(binding.BindingMemberInfo.BindingField))
                 e.Value = DBNull.Value;
         }
 

@@ -19,6 +19,9 @@ namespace DiversityAgents.Forms
         public FormExternalDatabase()
         {
             this.InitializeComponent();
+            foreach (Control control in this.tableLayoutPanelSource.Controls)
+                foreach (Binding binding in control.DataBindings)
+                    binding.Parse += new ConvertEventHandler(FormDiversityAgents.emptyField_Parse);
 
             // Clear before the adapter fills the table so rows are never doubled.
             this.dataSetExternalDatasource.AgentExternalDatabase.Clear();

@@ -32,6 +32,7 @@ namespace DiversityAgents.Tests
                 form.Close();
                 Assert.Equal("https://gbif.example", db.Scalar("SELECT ExternalDatabaseURI FROM AgentExternalDatabase WHERE ExternalDatabaseID = 1"));
                 Assert.Equal("Index Fungorum", db.Scalar("SELECT ExternalDatabaseName FROM AgentExternalDatabase WHERE ExternalDatabaseID = 2"));
+                Assert.Equal(System.DBNull.Value, db.Scalar("SELECT ExternalDatabaseVersion FROM AgentExternalDatabase WHERE ExternalDatabaseID = 1"));
 
                 form = OpenExternalDatabases();
                 Ui.Click(form, "toolStripButtonSourceDelete");

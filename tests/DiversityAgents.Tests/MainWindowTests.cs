@@ -138,6 +138,7 @@ namespace DiversityAgents.Tests
                 Assert.Equal(7L, db.Scalar("SELECT SUM(AgentParentID) FROM AgentHierarchyOther WHERE AgentID = 3"));
                 Assert.Equal(new DateTime(2021, 3, 1), db.Scalar("SELECT ValidFrom FROM AgentHierarchyOther WHERE AgentID = 3"));
                 Assert.Equal(DBNull.Value, db.Scalar("SELECT ValidUntil FROM AgentHierarchyOther WHERE AgentID = 3"));
+                Assert.Equal(DBNull.Value, db.Scalar("SELECT Notes FROM AgentHierarchyOther WHERE AgentID = 3"));
             }
         }
 
