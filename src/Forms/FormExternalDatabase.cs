@@ -52,9 +52,14 @@ namespace DiversityAgents.Forms
                 {
                     ID = 1;
                 }
+                // Rows added here are written only when the dialog closes: number after them too.
+                object addedMax = this.dataSetExternalDatasource.AgentExternalDatabase.Compute("MAX(ExternalDatabaseID)", "");
+                if (addedMax != DBNull.Value && (int)addedMax >= ID)
+                    ID = (int)addedMax + 1;
                 r.ExternalDatabaseID = ID;
                 this.dataSetExternalDatasource.AgentExternalDatabase.Rows.Add(r);
             }
+            f.Dispose();
         }
 
         private void toolStripButtonSourceDelete_Click(object sender, EventArgs e)
@@ -74,11 +79,12 @@ namespace DiversityAgents.Forms
                 current?.BeginEdit();
                 current?.EndEdit();
                 // Update writes every added, changed and deleted row through the adapter built in
-                // the constructor. Any failure here is swallowed and the dialog still closes.
+                // the constructor. A failure is shown, and the dialog still closes.
                 this._SqlDAagentExternalDatabase.Update((DataTable)this.dataSetExternalDatasource.AgentExternalDatabase);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 

@@ -70,10 +70,13 @@ namespace DiversityAgents.Tests
                 using (System.Windows.Forms.Form host = new System.Windows.Forms.Form())
                 {
                     ContactInformation contact = new ContactInformation(3, 0);
+                    ContactInformation second = new ContactInformation(3, 2);
                     host.Controls.Add(contact);
+                    host.Controls.Add(second);
                     host.Show();
                     Assert.True(contact.ContainsData());
                     Assert.Equal("Munich", Ui.Field<System.Windows.Forms.TextBox>(contact, "textBoxCity").Text);
+                    Assert.Equal("Berlin", Ui.Field<System.Windows.Forms.TextBox>(second, "textBoxCity").Text);
                 }
                 Assert.False(new ContactInformation(4, 0).ContainsData());
             }

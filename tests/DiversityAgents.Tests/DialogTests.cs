@@ -29,16 +29,37 @@ namespace DiversityAgents.Tests
                 Assert.Single(sources.Items);
                 Ui.AnswerString("Index Fungorum");
                 Ui.Click(form, "toolStripButtonSourceAdd");
+                Ui.AnswerString("IPNI");
+                Ui.Click(form, "toolStripButtonSourceAdd");
                 form.Close();
                 Assert.Equal("https://gbif.example", db.Scalar("SELECT ExternalDatabaseURI FROM AgentExternalDatabase WHERE ExternalDatabaseID = 1"));
                 Assert.Equal("Index Fungorum", db.Scalar("SELECT ExternalDatabaseName FROM AgentExternalDatabase WHERE ExternalDatabaseID = 2"));
+                Assert.Equal("IPNI", db.Scalar("SELECT ExternalDatabaseName FROM AgentExternalDatabase WHERE ExternalDatabaseID = 3"));
                 Assert.Equal(System.DBNull.Value, db.Scalar("SELECT ExternalDatabaseVersion FROM AgentExternalDatabase WHERE ExternalDatabaseID = 1"));
 
                 form = OpenExternalDatabases();
                 Ui.Click(form, "toolStripButtonSourceDelete");
                 Ui.Click(form, "toolStripButtonSourceDelete");
+                Ui.Click(form, "toolStripButtonSourceDelete");
                 form.Close();
                 Assert.Equal(0L, db.Scalar("SELECT COUNT(*) FROM AgentExternalDatabase"));
+            }
+        }
+
+        [Fact]
+        public void AnExternalDatabaseThatCannotBeSavedIsReportedOnClose()
+        {
+            using (TestDatabase db = new TestDatabase())
+            {
+                FormExternalDatabase form = OpenExternalDatabases();
+                Ui.AnswerString("IPNI");
+                Ui.Click(form, "toolStripButtonSourceAdd");
+                db.Execute("INSERT INTO AgentExternalDatabase (ExternalDatabaseID, ExternalDatabaseName) VALUES (2, 'Tropicos')");
+                bool reported = false;
+                using (Ui.Answer<Form>(dialog => { reported = true; dialog.Close(); }))
+                    form.Close();
+                Assert.True(reported);
+                Assert.Equal("Tropicos", db.Scalar("SELECT ExternalDatabaseName FROM AgentExternalDatabase WHERE ExternalDatabaseID = 2"));
             }
         }
 

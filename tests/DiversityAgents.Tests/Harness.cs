@@ -77,18 +77,19 @@ namespace DiversityAgents.Tests
         public static void Click(object owner, string toolStripItem) => Field<ToolStripItem>(owner, toolStripItem).PerformClick();
 
         /// <summary>Answers the next dialog of type T once it is shown, from inside its modal loop.</summary>
-        public static void Answer<T>(Action<T> answer) where T : Form
+        public static Timer Answer<T>(Action<T> answer) where T : Form
         {
             Timer timer = new Timer { Interval = 20 };
             timer.Tick += (sender, e) =>
             {
-                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && f.Modal);
                 if (dialog == null)
                     return;
                 timer.Dispose();
                 answer(dialog);
             };
             timer.Start();
+            return timer;
         }
 
         /// <summary>Answers the next FormGetString: OK with the text, or Cancel when the text is null.</summary>
