@@ -113,7 +113,7 @@ namespace DiversityAgents
             this.splitContainerOtherHierarchy.Name = "splitContainerOtherHierarchy";
             this.splitContainerOtherHierarchy.Panel1.Controls.Add(this.tableLayoutPanelHierarchyOther);
             this.splitContainerOtherHierarchy.Panel2.Controls.Add(this.listBoxHierarchyOther);
-            this.InitializeComponentPart2();
+            this.InitializeComponentTabPages();
             this.dateTimePickerHierarchyOtherValidFrom.DataBindings[0].NullValue = System.DateTime.Today;
             this.dateTimePickerHierarchyOtherValidUntil.DataBindings[0].NullValue = System.DateTime.Today;
             foreach (System.Windows.Forms.Control control in new System.Windows.Forms.Control[] { this.dateTimePickerHierarchyOtherValidFrom, this.dateTimePickerHierarchyOtherValidUntil,

@@ -23,7 +23,7 @@ namespace DiversityAgents
         /// Image resource keys match control names, so renaming those controls needs matching
         /// resource entries.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeComponentTabPages()
         {
             ComponentResourceManager resources = new ComponentResourceManager(typeof(FormDiversityAgents));
 
