@@ -37,7 +37,7 @@ namespace DiversityAgents
                 {
                     // A non-numeric argument throws here. Otherwise the message loop runs with no
                     // window until Application.Exit is called.
-                    int intPart = int.Parse(args[0]);
+                    int.Parse(args[0]);
                     Application.Run();
                 }
                 else
