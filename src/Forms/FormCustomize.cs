@@ -42,15 +42,12 @@ namespace DiversityAgents.Forms
         /// </summary>
         public bool QueryDefaultsChanged()
         {
-            bool Changed = false;
-            if (_QueryDefaultOptimizedChanged != DiversityWorkbench.Settings.QueryOptimizedByDefault
-                || _QueryDefaultRememberChanged != DiversityWorkbench.Settings.QueryRememberQuerySettingsByDefault)
-                    Changed = true;
-            return Changed;
+            return _QueryDefaultOptimizedAtOpen != DiversityWorkbench.Settings.QueryOptimizedByDefault
+                || _QueryDefaultRememberAtOpen != DiversityWorkbench.Settings.QueryRememberQuerySettingsByDefault;
         }
 
-        private bool _QueryDefaultOptimizedChanged = false;
-        private bool _QueryDefaultRememberChanged = false;
+        private bool _QueryDefaultOptimizedAtOpen = false;
+        private bool _QueryDefaultRememberAtOpen = false;
         private void initQuery()
         {
             this.setQueryRememberControl();
@@ -58,8 +55,8 @@ namespace DiversityAgents.Forms
 
             // Snapshot of both query defaults at dialog open. QueryDefaultsChanged compares
             // against it, so toggling a box twice reports no change.
-            _QueryDefaultOptimizedChanged = DiversityWorkbench.Settings.QueryOptimizedByDefault;
-            _QueryDefaultRememberChanged = DiversityWorkbench.Settings.QueryRememberQuerySettingsByDefault;
+            _QueryDefaultOptimizedAtOpen = DiversityWorkbench.Settings.QueryOptimizedByDefault;
+            _QueryDefaultRememberAtOpen = DiversityWorkbench.Settings.QueryRememberQuerySettingsByDefault;
         }
 
         private void setQueryOptimizedControl()
