@@ -27,7 +27,7 @@ namespace DiversityAgents.Forms
             this.dataSetExternalDatasource.AgentExternalDatabase.Clear();
             string tAgentExternalDatabase = "SELECT ExternalDatabaseID, ExternalDatabaseName, ExternalDatabaseVersion, Rights, ExternalDatabaseAuthors, ExternalDatabaseURI, ExternalDatabaseInstitution, InternalNotes, ExternalAttribute_AgentID, PreferredSequence, Disabled FROM AgentExternalDatabase";
             DiversityWorkbench.Forms.FormFunctions.initSqlAdapter(ref this._SqlDAagentExternalDatabase,
-                (DataTable)this.dataSetExternalDatasource.AgentExternalDatabase,
+                this.dataSetExternalDatasource.AgentExternalDatabase,
                 tAgentExternalDatabase, DiversityWorkbench.Settings.ConnectionString);
         }
 
@@ -38,7 +38,7 @@ namespace DiversityAgents.Forms
 
         private void toolStripButtonSourceAdd_Click(object sender, EventArgs e)
         {
-            DiversityWorkbench.Forms.FormGetString f = new DiversityWorkbench.Forms.FormGetString("New datasource", "Please enter the name of the new datasource", "", (System.Drawing.Image)null);
+            DiversityWorkbench.Forms.FormGetString f = new DiversityWorkbench.Forms.FormGetString("New datasource", "Please enter the name of the new datasource", "", null);
             f.ShowDialog();
             if (f.DialogResult == System.Windows.Forms.DialogResult.OK)
             {
@@ -80,7 +80,7 @@ namespace DiversityAgents.Forms
                 current?.EndEdit();
                 // Update writes every added, changed and deleted row through the adapter built in
                 // the constructor. A failure is shown, and the dialog still closes.
-                this._SqlDAagentExternalDatabase.Update((DataTable)this.dataSetExternalDatasource.AgentExternalDatabase);
+                this._SqlDAagentExternalDatabase.Update(this.dataSetExternalDatasource.AgentExternalDatabase);
             }
             catch (Exception ex)
             {

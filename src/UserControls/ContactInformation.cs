@@ -20,7 +20,7 @@ namespace DiversityAgents.UserControls
                 "FROM dbo.AgentContactInformation_Public() WHERE (AgentID = " + AgentID.ToString() + ") AND DisplayOrder >= @DisplayOrder ORDER BY DisplayOrder ";
             this._SqlDataAdapterAgentContact = new Microsoft.Data.SqlClient.SqlDataAdapter(SqlAgentContact, DiversityWorkbench.Settings.ConnectionString);
             this._SqlDataAdapterAgentContact.SelectCommand.Parameters.AddWithValue("@DisplayOrder", DisplayOrder);
-            this._SqlDataAdapterAgentContact.Fill((System.Data.DataTable)this.dataSetAgent.AgentContactInformation);
+            this._SqlDataAdapterAgentContact.Fill(this.dataSetAgent.AgentContactInformation);
             // The designer leaves the panel disabled. It is enabled only here, after the adapter
             // has been set up.
             this.tableLayoutPanelContact.Enabled = true;
