@@ -35,7 +35,7 @@ namespace DiversityAgents.UserControls
         private TextBox textBoxAddress;
         private Label labelURI;
         private TextBox textBoxURI;
-        private TextBox textBoxlContactNotes;
+        private TextBox textBoxContactNotes;
         private TextBox textBoxContactValidFrom;
         private Label labelContactValidUntil;
         private TextBox textBoxContactValidUntil;
@@ -91,7 +91,7 @@ namespace DiversityAgents.UserControls
             this.textBoxAddress = new System.Windows.Forms.TextBox();
             this.labelURI = new System.Windows.Forms.Label();
             this.textBoxURI = new System.Windows.Forms.TextBox();
-            this.textBoxlContactNotes = new System.Windows.Forms.TextBox();
+            this.textBoxContactNotes = new System.Windows.Forms.TextBox();
             this.textBoxContactValidFrom = new System.Windows.Forms.TextBox();
             this.labelContactValidUntil = new System.Windows.Forms.Label();
             this.textBoxContactValidUntil = new System.Windows.Forms.TextBox();
@@ -137,7 +137,7 @@ namespace DiversityAgents.UserControls
             this.tableLayoutPanelContact.Controls.Add(this.textBoxAddress, 1, 2);
             this.tableLayoutPanelContact.Controls.Add(this.labelURI, 0, 6);
             this.tableLayoutPanelContact.Controls.Add(this.textBoxURI, 1, 6);
-            this.tableLayoutPanelContact.Controls.Add(this.textBoxlContactNotes, 1, 7);
+            this.tableLayoutPanelContact.Controls.Add(this.textBoxContactNotes, 1, 7);
             this.tableLayoutPanelContact.Controls.Add(this.textBoxContactValidFrom, 3, 8);
             this.tableLayoutPanelContact.Controls.Add(this.labelContactValidUntil, 6, 8);
             this.tableLayoutPanelContact.Controls.Add(this.textBoxContactValidUntil, 7, 8);
@@ -444,18 +444,18 @@ namespace DiversityAgents.UserControls
             this.textBoxURI.Size = new System.Drawing.Size(194, 20);
             this.textBoxURI.TabIndex = 22;
             // 
-            // textBoxlContactNotes
+            // textBoxContactNotes
             // 
-            this.tableLayoutPanelContact.SetColumnSpan(this.textBoxlContactNotes, 9);
-            this.textBoxlContactNotes.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.agentContactInformationBindingSource, "Notes", true));
-            this.textBoxlContactNotes.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.textBoxlContactNotes.Location = new System.Drawing.Point(57, 124);
-            this.textBoxlContactNotes.Margin = new System.Windows.Forms.Padding(3, 2, 3, 0);
-            this.textBoxlContactNotes.Multiline = true;
-            this.textBoxlContactNotes.Name = "textBoxlContactNotes";
-            this.textBoxlContactNotes.ReadOnly = true;
-            this.textBoxlContactNotes.Size = new System.Drawing.Size(411, 130);
-            this.textBoxlContactNotes.TabIndex = 23;
+            this.tableLayoutPanelContact.SetColumnSpan(this.textBoxContactNotes, 9);
+            this.textBoxContactNotes.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.agentContactInformationBindingSource, "Notes", true));
+            this.textBoxContactNotes.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.textBoxContactNotes.Location = new System.Drawing.Point(57, 124);
+            this.textBoxContactNotes.Margin = new System.Windows.Forms.Padding(3, 2, 3, 0);
+            this.textBoxContactNotes.Multiline = true;
+            this.textBoxContactNotes.Name = "textBoxContactNotes";
+            this.textBoxContactNotes.ReadOnly = true;
+            this.textBoxContactNotes.Size = new System.Drawing.Size(411, 130);
+            this.textBoxContactNotes.TabIndex = 23;
             // 
             // textBoxContactValidFrom
             // 
